@@ -8,7 +8,7 @@ namespace GALMERIA
     /// A thin wrapper over one TcpClient that connects to a single remote address and port. It
     /// sends text or bytes and reads back one chunk of reply.
     /// </summary>
-    class SocketClient
+    public class SocketClient
     {
         private string _RemoteIpAddress;
         private int _RemotePortNumber;
