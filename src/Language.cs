@@ -201,8 +201,10 @@ namespace GALMERIA
         {
             switch (i)
             {
-                // Same strings as the parameterless constructor. Edit both together.
+                // Same strings as the parameterless constructor. Edit both together. Any number
+                // other than 1, 2 or 3 gets this text too.
                 case 1://Chinese
+                default:
                     TITTLE_VERSION = "版本";
 
                     this.MENU_FILE = "檔案(&F)";
@@ -296,7 +298,7 @@ namespace GALMERIA
                     this.MENU_EXIT = "Exit(&X)";
 
                     this.MENU_EDIT = "Edit(&E)";
-                    this.MENU_UNDO = "Uudo(&U)";
+                    this.MENU_UNDO = "Undo(&U)";
                     this.MENU_REDO = "Redo(&R)";
                     this.MENU_CUT = "Cut(&T)";
                     this.MENU_COPY = "Copy(&C)";
@@ -314,7 +316,7 @@ namespace GALMERIA
                     this.LABEL_BRAND = "Brand";
                     this.LABEL_TYPE = "Type";
                     this.LABEL_CONN_SET = "Connection Setting";
-                    this.LABEL_BUAD = "Buad";
+                    this.LABEL_BUAD = "Baud";
                     this.LABEL_CHECK = "Check";
                     this.LABEL_DATA = "Data";
                     this.LABEL_STOP = "Stop";
@@ -445,10 +447,6 @@ namespace GALMERIA
                     this.STR_CHECK_HARDWARE_VER = "请确认硬体版本是否正确。";
                     this.STR_VERSION_ERROR = "版本错误连线失败。";
                     this.STR_CONNECT_TIME_OUT = "连线逾时，请检查连线资讯后再重新连线。";
-                    break;
-                // Any number other than 1, 2 or 3 ends up here.
-                default:
-                    Language L = new Language();
                     break;
             }
         }
