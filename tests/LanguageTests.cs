@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Text.RegularExpressions;
-using GALMERIA;
 using Xunit;
 
 namespace GALMERIA.Tests

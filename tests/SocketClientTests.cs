@@ -1,8 +1,8 @@
+using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using GALMERIA;
 using Xunit;
 
 namespace GALMERIA.Tests
@@ -11,8 +11,20 @@ namespace GALMERIA.Tests
     /// The test plays the device: it listens on 127.0.0.1 at a free port and takes the client's
     /// connection. No test reaches AcceptPass's 30 s timeout, which opens a message box.
     /// </summary>
-    public class SocketClientTests
+    public class SocketClientTests : IDisposable
     {
+        private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+
+        public SocketClientTests()
+        {
+            listener.Start();
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
+        }
+
         private static byte[] ReadExactly(NetworkStream stream, int count)
         {
             byte[] buffer = new byte[count];
@@ -26,7 +38,7 @@ namespace GALMERIA.Tests
             return buffer;
         }
 
-        private static SocketClient Connected(TcpListener listener, out TcpClient peer)
+        private SocketClient Connected(out TcpClient peer)
         {
             SocketClient client = new SocketClient("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
             client.Connect();
@@ -39,63 +51,43 @@ namespace GALMERIA.Tests
         [Fact]
         public void RoundTripSendsAndReadsWhatThePeerSent()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                int before = SocketClient.sMessages.Count;
-                TcpClient peer;
-                SocketClient client = Connected(listener, out peer);
-                Assert.Contains("Client Socket Program - Server Connected ...", SocketClient.sMessages.Skip(before));
-                NetworkStream peerStream = peer.GetStream();
+            int before = SocketClient.sMessages.Count;
+            TcpClient peer;
+            SocketClient client = Connected(out peer);
+            Assert.Contains("Client Socket Program - Server Connected ...", SocketClient.sMessages.Skip(before));
+            NetworkStream peerStream = peer.GetStream();
 
-                byte[] text = Encoding.UTF8.GetBytes("héllo 連線");
-                client.Send("héllo 連線");
-                Assert.Equal(text, ReadExactly(peerStream, text.Length));
+            byte[] text = Encoding.UTF8.GetBytes("héllo 連線");
+            client.Send("héllo 連線");
+            Assert.Equal(text, ReadExactly(peerStream, text.Length));
 
-                byte[] raw = { 0x00, 0xFF, 0x10, 0x0D, 0x0A };
-                client.Send(raw);
-                Assert.Equal(raw, ReadExactly(peerStream, raw.Length));
+            byte[] raw = { 0x00, 0xFF, 0x10, 0x0D, 0x0A };
+            client.Send(raw);
+            Assert.Equal(raw, ReadExactly(peerStream, raw.Length));
 
-                peerStream.Write(raw, 0, raw.Length);
-                Assert.Equal(raw, client.Accept());
-                peerStream.Write(text, 0, text.Length);
-                Assert.Equal(text, client.AcceptPass());
+            peerStream.Write(raw, 0, raw.Length);
+            Assert.Equal(raw, client.Accept());
+            peerStream.Write(text, 0, text.Length);
+            Assert.Equal(text, client.AcceptPass());
 
-                Assert.True(client.Connect_test());
-                client.Close();
-                peer.Close();
-            }
-            finally
-            {
-                listener.Stop();
-            }
+            Assert.True(client.Connect_test());
+            client.Close();
+            peer.Close();
         }
 
         [Fact]
         public void AcceptReturnsEmptyArrayOncePeerHasClosed()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                TcpClient peer;
-                SocketClient client = Connected(listener, out peer);
-                peer.Close();
-                Assert.Empty(client.Accept());
-                client.Close();
-            }
-            finally
-            {
-                listener.Stop();
-            }
+            TcpClient peer;
+            SocketClient client = Connected(out peer);
+            peer.Close();
+            Assert.Empty(client.Accept());
+            client.Close();
         }
 
         [Fact]
         public void ConnectWhereNothingListensThrows()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             Assert.Throws<SocketException>(() => new SocketClient("127.0.0.1", port).Connect());
@@ -104,22 +96,13 @@ namespace GALMERIA.Tests
         [Fact]
         public void SendAfterCloseLogsTheErrorInsteadOfThrowing()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                TcpClient peer;
-                SocketClient client = Connected(listener, out peer);
-                client.Close();
-                int before = SocketClient.sMessages.Count;
-                client.Send("after close");
-                Assert.Contains(SocketClient.sMessages.Skip(before), m => m.Contains("Exception"));
-                peer.Close();
-            }
-            finally
-            {
-                listener.Stop();
-            }
+            TcpClient peer;
+            SocketClient client = Connected(out peer);
+            client.Close();
+            int before = SocketClient.sMessages.Count;
+            client.Send("after close");
+            Assert.Contains(SocketClient.sMessages.Skip(before), m => m.Contains("Exception"));
+            peer.Close();
         }
     }
 }
