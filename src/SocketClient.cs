@@ -60,12 +60,7 @@ namespace GALMERIA
         // 用來測試是否斷線
         public bool Connect_test()
         {
-            bool b = false;
-
-            if (_TcpClient.Connected == true)
-                b = true;
-
-            return b;
+            return _TcpClient.Connected;
         }
 
         /// <summary>
